@@ -1,0 +1,26 @@
+namespace AC
+{
+
+	public enum ConversationAction
+	{
+		/// <summary>
+		/// Says what follows a chosen dialogue option.
+		/// </summary>
+		ReturnToConversation,
+		Stop,
+		RunOtherConversation
+	}
+
+
+	public enum MenuTransition
+	{
+		Fade, Pan, FadeAndPan, Zoom, None
+	}
+
+
+	public enum MovingTurning
+	{
+		WorldSpace, ScreenSpace, TopDown, Unity2D
+	};
+
+}

@@ -1,0 +1,30 @@
+namespace AC
+{
+	/**
+	 * Enums used during play.
+	 */
+
+
+	public enum CharState
+	{
+		/// <summary>
+		/// Decelerate is a state of its own, between Move and Idle.
+		/// </summary>
+		Idle,
+		Custom,
+		Move,
+		Decelerate
+	}
+
+
+	public enum CharFaceType
+	{
+		Body, Head
+	}
+
+
+	public enum CharDirection
+	{
+		Up, Down, Left, Right, UpLeft, DownLeft, UpRight, DownRight
+	}
+}
