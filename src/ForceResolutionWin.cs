@@ -72,10 +72,7 @@ public class ForceResolutionWin : MonoBehaviour {
 
 		if (isXP == true) {			
 			if (forceResolutionXP == true) {				
-				// This compares the monitor's current resolution, not the window size. If the
-				// target does not match what the display reports, a reset is requested every
-				// frame.
-				if (Screen.currentResolution.width != targetResolutionWidth || Screen.currentResolution.height != targetResolutionHeight) {					
+				if (Screen.width != targetResolutionWidth || Screen.height != targetResolutionHeight) {					
 					ResetResolution ();
 					return;
 				}			
@@ -97,7 +94,7 @@ public class ForceResolutionWin : MonoBehaviour {
 		}
 		else {
 			if (forceResolution == true) {
-				if (Screen.currentResolution.width != targetResolutionWidth || Screen.currentResolution.height != targetResolutionHeight) {
+				if (Screen.width != targetResolutionWidth || Screen.height != targetResolutionHeight) {
 					ResetResolution ();
 					return;
 				}

@@ -19,7 +19,7 @@ public class ResolutionScriptTests
 
 	static void AssertDisplay (int width, int height, bool fullScreen)
 	{
-		Assert.Equal ((width, height, fullScreen), (Screen.currentResolution.width, Screen.currentResolution.height, Screen.fullScreen));
+		Assert.Equal ((width, height, fullScreen), (Screen.width, Screen.height, Screen.fullScreen));
 	}
 
 	[Theory]
@@ -46,6 +46,19 @@ public class ResolutionScriptTests
 		AddForceResolution (1920, 1080, fullScreen, "runScreenMode=" + runMode);
 		Engine.Frame ();
 		AssertDisplay (960, 600, expected);
+	}
+
+	// Windowed on a monitor at the target size, the window is still pulled to the target.
+	[Theory]
+	[InlineData ("Windows 10  (10.0.0) 64bit", "forceResolution=true")]
+	[InlineData ("Microsoft Windows XP Service Pack 3", "forceResolutionXP=true")]
+	public void ForcingComparesTheWindowNotTheMonitor (string os, string forcing)
+	{
+		SystemInfo.operatingSystem = os;
+		Screen.currentResolution = new Resolution { width = 1920, height = 1080 };
+		AddForceResolution (960, 600, false, forcing, "targetResolutionWidth=1920", "targetResolutionHeight=1080");
+		Engine.Frame ();
+		AssertDisplay (1920, 1080, false);
 	}
 
 	[Theory]

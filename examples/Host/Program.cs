@@ -2,7 +2,8 @@
 // ForceResolutionWin, with its inspector values given as name=value (os=, display=WxH and
 // fullScreen= set the machine), and ResetResolutionWithFKey. Then one frame per line of standard
 // input: empty for a plain frame, a key name to release that key, "load" to load a new scene and
-// "target W H" to call ChangeTargetResolution first. Each frame prints the display.
+// "target W H" to call ChangeTargetResolution first. Each frame prints the window, which starts at
+// the display's size.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -15,6 +16,7 @@ foreach (string arg in args) {
 	case "display":
 		string[] size = pair[1].Split ('x');
 		Screen.currentResolution = new Resolution { width = int.Parse (size[0]), height = int.Parse (size[1]) };
+		Screen.SetResolution (Screen.currentResolution.width, Screen.currentResolution.height, Screen.fullScreen);
 		break;
 	case "fullScreen": Screen.fullScreen = bool.Parse (pair[1]); break;
 	default: fields.Add (arg); break;
@@ -44,6 +46,6 @@ while ((line = Console.ReadLine ()) != null) {
 		releasedKey = Enum.Parse<KeyCode> (words[0]);
 	}
 	Engine.Frame (releasedKey);
-	Console.WriteLine ("frame " + ++frame + ": " + Screen.currentResolution.width + "x" + Screen.currentResolution.height + (Screen.fullScreen ? " fullscreen" : " windowed"));
+	Console.WriteLine ("frame " + ++frame + ": " + Screen.width + "x" + Screen.height + (Screen.fullScreen ? " fullscreen" : " windowed"));
 }
 return 0;

@@ -47,13 +47,15 @@ namespace UnityEngine
 		internal static List<GameObject> gameObjects = new List<GameObject> ();
 
 		/// <summary>
-		/// An empty scene, no key released, and a machine with no OS string and a 0x0 windowed display.
+		/// An empty scene, no key released, and a machine with no OS string, a 0x0 monitor and a 0x0
+		/// window.
 		/// </summary>
 		public static void Reset ()
 		{
 			gameObjects.Clear ();
 			Input.releasedKey = null;
 			SystemInfo.operatingSystem = "";
+			Screen.currentResolution = new Resolution ();
 			Screen.SetResolution (0, 0, false);
 		}
 

@@ -53,12 +53,18 @@ namespace UnityEngine
 
 	public static class Screen
 	{
+		/// <summary>
+		/// The monitor's resolution, which the host sets; the window's size is width and height.
+		/// </summary>
 		public static Resolution currentResolution { get; set; }
+		public static int width { get; private set; }
+		public static int height { get; private set; }
 		public static bool fullScreen { get; set; }
 
 		public static void SetResolution (int width, int height, bool fullscreen)
 		{
-			currentResolution = new Resolution { width = width, height = height };
+			Screen.width = width;
+			Screen.height = height;
 			fullScreen = fullscreen;
 		}
 	}
