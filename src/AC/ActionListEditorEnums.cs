@@ -1,11 +1,11 @@
 namespace AC
 {
 
+	/// <summary>
+	/// Says what follows a chosen dialogue option.
+	/// </summary>
 	public enum ConversationAction
 	{
-		/// <summary>
-		/// Says what follows a chosen dialogue option.
-		/// </summary>
 		ReturnToConversation,
 		Stop,
 		RunOtherConversation

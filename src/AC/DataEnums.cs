@@ -9,11 +9,11 @@ namespace AC
 
 
 	// Scene
+	/// <summary>
+	/// Each member names one per-scene setting that can be changed while the game runs.
+	/// </summary>
 	public enum SceneSetting
 	{
-		/// <summary>
-		/// Each member names one per-scene setting that can be changed while the game runs.
-		/// </summary>
 		DefaultNavMesh,
 		DefaultPlayerStart,
 		SortingMap,
@@ -81,11 +81,11 @@ namespace AC
 
 	// Variables
 	
+	/// <summary>
+	/// The order fixes the integer each type gets, which any stored parameter depends on.
+	/// </summary>
 	public enum ParameterType
 	{
-		/// <summary>
-		/// The order fixes the integer each type gets, which any stored parameter depends on.
-		/// </summary>
 		GameObject,
 		InventoryItem,
 		GlobalVariable,

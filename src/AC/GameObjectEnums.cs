@@ -7,12 +7,12 @@ namespace AC
 
 	public enum CharState
 	{
-		/// <summary>
-		/// Decelerate is a state of its own, between Move and Idle.
-		/// </summary>
 		Idle,
 		Custom,
 		Move,
+		/// <summary>
+		/// Decelerate is a state of its own, between Move and Idle.
+		/// </summary>
 		Decelerate
 	}
 

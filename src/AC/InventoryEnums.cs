@@ -13,11 +13,11 @@ namespace AC
 
 	public enum InvAction
 	{
+		Add,
+		Remove,
 		/// <summary>
 		/// Replace swaps one item for another instead of adding or removing.
 		/// </summary>
-		Add,
-		Remove,
 		Replace
 	}
 
